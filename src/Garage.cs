@@ -1,0 +1,8 @@
+using UnityEngine;
+
+/// <summary>
+/// Adds nothing to Environment; spawning and teardown are inherited.
+/// </summary>
+public class Garage : Environment 
+{
+}
