@@ -48,7 +48,14 @@ public class GameStateController : MonoBehaviour {
 		Resources.UnloadUnusedAssets();
     }
 	
-	public void PushState(GameState newState, bool bPurgeAll) {
+	void Update() {
+		// The device back key asks to quit
+		if(Input.GetKeyDown(KeyCode.Escape)) {
+			PushState(GameState.AppQuit, false);
+		}
+	}
+	
+	public void PushState(GameState newState, bool bPurgeAll = false) {
 	    PushState(newState, bPurgeAll, null);
 	}
     

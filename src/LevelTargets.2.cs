@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class LevelTargets : MonoBehaviour
+public partial class LevelTargets : MonoBehaviour
 {
 	/// <summary>
 	/// Builds one target: a lifebuoy pendulum above a cage holding three bouncing devils, 71

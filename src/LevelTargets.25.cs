@@ -5,17 +5,7 @@ using UnityEngine;
 /// its Breakable blocks. All prefab fields must be assigned in the inspector, or Instantiate
 /// throws.
 /// </summary>
-public class LevelTargets : MonoBehaviour {
-
-	public GameObject m_Cage_1_0;
-	public GameObject m_Anchor;
-	public GameObject m_Breakable_bl;
-	public GameObject m_Breakable_br;
-	public GameObject m_Breakable_tr;
-	public GameObject m_Breakable_vfx_bl;
-	public GameObject m_Breakable_vfx_br;
-	public GameObject m_Breakable_vfx_tr;
-	public GameObject m_PenguinA;
+public partial class LevelTargets : MonoBehaviour {
 
 	/// <summary>
 	/// Target with six blocks in three rows (y 5, 7, 9) and the penguin below them at local y 0.5.

@@ -6,40 +6,8 @@ using UnityEngine;
 /// assigned before either builder runs, because each Instantiate and GetComponent result is used
 /// with no null check.
 /// </summary>
-public class LevelTargets : MonoBehaviour
+public partial class LevelTargets : MonoBehaviour
 {
-	/// <summary>
-	/// Shared cage prefab for both setups. Each builder makes its own fresh instance, so two
-	/// targets never share a cage.
-	/// </summary>
-	public GameObject m_Cage_1_5 = null;
-
-	public GameObject m_RevolvingAngel = null;
-
-	public GameObject m_RevolvingDevil = null;
-
-	public GameObject m_BouncingAngel = null;
-
-	public GameObject m_BouncingDevil = null;
-	
-	public GameObject m_PenguinF = null;
-	
-	/// <summary>
-	/// The three block prefabs pair with the three effect prefabs below by suffix. A block made
-	/// from one prefab gets the effect with the same suffix as its BlockExplosion.
-	/// </summary>
-	public GameObject m_Breakable_bl = null;
-	
-	public GameObject m_Breakable_br = null;
-	
-	public GameObject m_Breakable_tl = null;
-	
-	public GameObject m_Breakable_vfx_bl = null;
-	
-	public GameObject m_Breakable_vfx_br = null;
-	
-	public GameObject m_Breakable_vfx_tl = null;
-	
 	/// <summary>
 	/// Builds the first setup: a cage with a wall of breakable blocks, a captive, and four
 	/// revolving devils. The cage is moved only at the very end. Every child is placed while the

@@ -1,0 +1,36 @@
+using UnityEngine;
+
+/// <summary>
+/// Rolls a whole target group along x at a speed picked between MinSpeed and MaxSpeed; once the
+/// group is SpawnOffset away from where it started it comes back in from the other side.
+/// </summary>
+public class RollingController : MonoBehaviour
+{
+	public float SpawnOffset = 20.0f;
+	public float MinSpeed = 2.0f;
+	public float MaxSpeed = 4.0f;
+	
+	private float Speed;
+	private float StartX;
+	
+	// the level builders set the fields after AddComponent, so they are read here, not in Awake
+	void Start()
+	{
+		Speed = Random.Range(MinSpeed, MaxSpeed);
+		StartX = transform.localPosition.x;
+	}
+	
+	void Update()
+	{
+		if (PlayerStats.Instance.IsGamePaused)
+			return;
+		
+		Vector3 pos = transform.localPosition;
+		pos.x += Speed * Time.deltaTime;
+		if (pos.x - StartX > SpawnOffset)
+		{
+			pos.x = StartX - SpawnOffset;
+		}
+		transform.localPosition = pos;
+	}
+}
