@@ -8,7 +8,7 @@ namespace Host
 {
 	static class Menus
 	{
-		const float kTabSpacing = 20f;
+		const float kTabSpacing = 16f;
 
 		public static void Register()
 		{
@@ -57,16 +57,17 @@ namespace Host
 		}
 
 		// Tabs along x, seen by the Viewer camera ten units in front of them.
-		static Transform Viewer(GameObject screen, float x)
+		static Transform Viewer(GameObject screen, float x, float distance = 10)
 		{
-			return Cam(screen.transform, new Vector3(x, 0, -10), "Viewer").transform;
+			return Cam(screen.transform, new Vector3(x, 0, -distance), "Viewer").transform;
 		}
 
 		static GameObject Story()
 		{
 			GameObject go = Obj("Story", null, new Vector3(0, 1400, 0));
 			StoryController s = go.AddComponent<StoryController>();
-			s.Viewer = Viewer(go, 0);
+			// the story hit-tests its buttons within ten units of the viewer
+			s.Viewer = Viewer(go, 0, 8);
 			s.PlayButtonText = "Play";
 			s.PlayButtonRect = new Rect(180, 265, 120, 40);
 			const int kPages = 5;
@@ -75,10 +76,10 @@ namespace Host
 			{
 				Transform tab = Quad("Page_" + i, go.transform, new Vector3(i * kTabSpacing, 0, 0), 16, 11).transform;
 				Text("Text", tab, new Vector3(0, 0, -0.2f), "Story page " + (i + 1) + " of " + kPages);
-				Quad("Back", tab, new Vector3(-7, 4.5f, -0.5f), 2, 1);
+				Quad("Back", tab, new Vector3(-5, 3, -0.5f), 2, 1);
 				// the story's LeftArrow pages forward
-				if (i < kPages - 1) Quad("LeftArrow", tab, new Vector3(7, 0, -0.5f), 1.5f, 2);
-				if (i > 0) Quad("RightArrow", tab, new Vector3(-7, 0, -0.5f), 1.5f, 2);
+				if (i < kPages - 1) Quad("LeftArrow", tab, new Vector3(5.5f, 0, -0.5f), 1.5f, 2);
+				if (i > 0) Quad("RightArrow", tab, new Vector3(-5.5f, 0, -0.5f), 1.5f, 2);
 				s.Tabs[i] = tab;
 			}
 			return go;

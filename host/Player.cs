@@ -97,7 +97,7 @@ namespace Host
 
 		public void Drag(Vector2 from, Vector2 to)
 		{
-			const int kSteps = 15;
+			const int kSteps = 30;
 			Vector2 a = ToInput(from), b = ToInput(to), last = a;
 			Input.SetTouches(MakeTouch(0, a, Vector2.zero, TouchPhase.Began, 1));
 			Frames(1);
@@ -108,6 +108,9 @@ namespace Host
 				Frames(1);
 				last = p;
 			}
+			// the finger rests a moment before it lifts
+			Input.SetTouches(MakeTouch(0, b, Vector2.zero, TouchPhase.Stationary, 1));
+			Frames(20);
 			Input.SetTouches(MakeTouch(0, b, Vector2.zero, TouchPhase.Ended, 1));
 			Frames(30);
 		}

@@ -21,6 +21,25 @@ namespace Tests
 			Player = new Player(Prefs);
 		}
 
+		/// <summary>A saved, bought game on the given level (a practice level at or below 60 means bought).</summary>
+		public static Game Bought(int level, bool practice)
+		{
+			string prefs = Path.GetTempFileName();
+			File.Delete(prefs);
+			PlayerPrefs.Path = prefs;
+			PlayerPrefs.SetInt("GameStart", 1);
+			PlayerPrefs.SetInt("GameModePracticePlay", practice ? 1 : 0);
+			PlayerPrefs.SetInt("PlayerLevelPracticeMode", level);
+			PlayerPrefs.SetInt("PlayerLevelChallengeMode", level);
+			PlayerPrefs.SetInt("MaxLevelPlayedPracticeMode", level);
+			PlayerPrefs.SetInt("MaxLevelPlayedChallengeMode", level);
+			string status = string.Join("|", Enumerable.Range(0, Constants.kMaxLevels).Select(i => i < level ? "2" : i < level / 5 * 5 + 5 ? "1" : "0").ToArray()) + "|";
+			PlayerPrefs.SetString("LevelPlayedStatusPracticeMode", status);
+			PlayerPrefs.SetString("LevelPlayedStatusChallengeMode", status);
+			PlayerPrefs.SetString("HowToScreensShown", "111");
+			return new Game(prefs);
+		}
+
 		public PlayerStats Settings { get { return Scene.Settings; } }
 		public GameStateController States { get { return Scene.States; } }
 
