@@ -77,13 +77,14 @@ namespace Host
 			return a;
 		}
 
-		// A prefab: an inactive asset, as a Resources or inspector reference holds it.
-		public static GameObject Prefab(System.Func<GameObject> make)
+		// A prefab: an asset, as a Resources or inspector reference holds it. The screens are kept
+		// inactive, so their scripts wake only once the state controller has wired them.
+		public static GameObject Prefab(System.Func<GameObject> make, bool active = true)
 		{
 			bool was = Engine.BuildingAssets;
 			Engine.BuildingAssets = true;
 			GameObject go = make();
-			go.active = false;
+			go.active = active;
 			Engine.BuildingAssets = was;
 			return go;
 		}

@@ -12,12 +12,12 @@ namespace Host
 
 		public static void Register()
 		{
-			Resources.Register("Options", Prefab(Options));
-			Resources.Register("Story", Prefab(Story));
-			Resources.Register("HowToPlay", Prefab(HowToPlay));
-			Resources.Register("Credits", Prefab(Credits));
-			Resources.Register("LevelSelect", Prefab(LevelSelect));
-			Resources.Register("Families", Prefab(Families));
+			Resources.Register("Options", Prefab(Options, false));
+			Resources.Register("Story", Prefab(Story, false));
+			Resources.Register("HowToPlay", Prefab(HowToPlay, false));
+			Resources.Register("Credits", Prefab(Credits, false));
+			Resources.Register("LevelSelect", Prefab(LevelSelect, false));
+			Resources.Register("Families", Prefab(Families, false));
 		}
 
 		static GameObject Options()
