@@ -13,14 +13,16 @@ namespace Host
 			GameObject mainCamera = GameObject.Find("Main Camera");
 			mainCamera.AddComponent<CameraController>();
 
+			// the HUD, pause, hint and result screens are parts of the gameplay screen
+			GameObject go = Obj("Gameplay", null, Vector3.zero);
+			go.active = false;
 			GameObject hud = Hud(settings);
 			GameObject pause = Pause(states, settings, hud);
 			hud.GetComponent<HUDController>().PauseGO = pause;
 			GameObject modal = ModalDialog(settings);
 			GameObject result = Result(states, settings);
-
-			GameObject go = Obj("Gameplay", null, Vector3.zero);
-			go.active = false;
+			foreach (GameObject part in new[] { hud, pause, modal, result })
+				part.transform.parent = go.transform;
 			GameplayController g = go.AddComponent<GameplayController>();
 			g.Settings = settings;
 			g.StateController = states;

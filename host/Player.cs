@@ -118,7 +118,7 @@ namespace Host
 		public void Pinch(float distance)
 		{
 			const int kSteps = 15;
-			Vector2 center = new Vector2(Screen.width / 2f, Screen.height / 2f), half = new Vector2(100, 0);
+			Vector2 center = new Vector2(Screen.width / 2f, Screen.height / 2f), half = new Vector2(200, 0);
 			Input.SetTouches(MakeTouch(0, center - half, Vector2.zero, TouchPhase.Began, 1), MakeTouch(1, center + half, Vector2.zero, TouchPhase.Began, 1));
 			Frames(1);
 			Vector2 step = new Vector2(distance / 2f / kSteps, 0);
@@ -169,7 +169,7 @@ namespace Host
 		public string Look()
 		{
 			StringBuilder sb = new StringBuilder();
-			string[] screens = Engine.Objects().Where(g => g.active && g.transform.parent == null &&
+			string[] screens = Engine.Objects().Where(g => g.active &&
 				(g.GetComponent<BaseGameStateController>() != null || g.GetComponent<AppQuitController>() != null)).Select(g => g.name).ToArray();
 			sb.AppendLine("screens: " + string.Join(", ", screens));
 			foreach (GUI.Drawn d in GUI.LastFrame) sb.AppendLine("button " + d);

@@ -21,11 +21,13 @@ public class AppStoreBilling : MonoBehaviour
 	
 	public static void Purchase(string productId, Action<bool> answer)
 	{
+		Console.WriteLine("store: purchase of " + productId + " asked");
 		Ask(answer);
 	}
 	
 	public static void Restore(string productId, Action<bool> answer)
 	{
+		Console.WriteLine("store: restore of " + productId + " asked");
 		Ask(answer);
 	}
 	
@@ -58,6 +60,7 @@ public class AppStoreBilling : MonoBehaviour
 			OpenRequests.Remove(request);
 			bool paid = PayNext;
 			PayNext = false;
+			Console.WriteLine(paid ? "store: answered paid" : "store: answered unpaid");
 			request.Answer(paid);
 		}
 	}

@@ -53,7 +53,7 @@ namespace Tests
 
 		public string[] Screens()
 		{
-			return Engine.Objects().Where(g => g.active && g.transform.parent == null &&
+			return Engine.Objects().Where(g => g.active &&
 				(g.GetComponent<BaseGameStateController>() != null || g.GetComponent<AppQuitController>() != null)).Select(g => g.name).ToArray();
 		}
 

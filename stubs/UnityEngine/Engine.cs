@@ -66,7 +66,8 @@ namespace UnityEngine
 			if (go.m_Asset || s_Loading) return;
 			foreach (Component c in go.m_Components.ToList())
 			{
-				if (!go.m_Active || c.m_Destroyed) break;
+				if (go.m_Active != value || go.m_Destroyed) break;
+				if (c.m_Destroyed) continue;
 				if (value && !c.m_Woken) Wake(c);
 				else if (c.m_Woken && c is MonoBehaviour && ((Behaviour)c).m_Enabled) Send(c, value ? "OnEnable" : "OnDisable");
 			}

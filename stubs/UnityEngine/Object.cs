@@ -151,9 +151,11 @@ namespace UnityEngine
 		}
 		public bool activeSelf { get { return m_Active; } }
 		public bool isStatic;
+		// Children before their parent, so the parent's OnEnable/OnDisable has the last word on
+		// what its children show.
 		public void SetActiveRecursively(bool state)
 		{
-			foreach (GameObject go in transform.SelfAndDescendants().Select(t => t.gameObject).ToList())
+			foreach (GameObject go in transform.SelfAndDescendants().Select(t => t.gameObject).Reverse().ToList())
 				Engine.SetActive(go, state);
 		}
 
