@@ -143,6 +143,7 @@ namespace Host
 		{
 			GameObject go = Obj(name, null, Vector3.zero);
 			go.AddComponent<ParticleSystem>();
+			go.AddComponent<LookAtCamera>();
 			return go;
 		}
 

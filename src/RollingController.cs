@@ -20,9 +20,12 @@ public class RollingController : MonoBehaviour
 		StartX = transform.localPosition.x;
 	}
 	
+	// like the blockers, the group holds still while the game is paused or an angel or devil holds
+	// the player controls, so a sequence is not carried away
 	void Update()
 	{
-		if (PlayerStats.Instance.IsGamePaused)
+		PlayerStats Settings = PlayerStats.Instance;
+		if (Settings.IsGamePaused || !Settings.PlayerControlsEnabled)
 			return;
 		
 		Vector3 pos = transform.localPosition;

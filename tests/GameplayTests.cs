@@ -16,7 +16,7 @@ namespace Tests
 		static readonly string[] kBlocks = { "Breakable_BR", "Breakable_BL", "Breakable_TR", "Breakable_TL" };
 
 		// Every block of the level hits the floor.
-		static void BreakAll(Game game)
+		internal static void BreakAll(Game game)
 		{
 			foreach (string block in kBlocks)
 				if (Engine.Objects().Any(g => g.active && g.name == block))
