@@ -117,6 +117,8 @@ public class PlayerStats : MonoBehaviour
 		DefaultGUISkin.button.normal.background = Helpers.FindBestSizedImage( ButtonNormals ); 
 		DefaultGUISkin.button.hover.background = Helpers.FindBestSizedImage( ButtonHovers );
 		
+		// sign in to Game Center once per launch
+		GameCenterSingleton.Instance.Initialize();
 	}
 	
 	// when the application loses focus, save out the state and jump to the start screen

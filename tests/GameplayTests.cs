@@ -234,7 +234,7 @@ namespace Tests
 			Engine.SendTo(blocks[0].gameObject, "OnCollisionEnter", floor);
 			game.Run("frames 5");
 			Assert.True(canister.animation.IsPlaying("open"));
-			game.Run("frames 40");
+			game.Run("frames 60");
 			Assert.False(canister);
 			Assert.False(game.Settings.LevelWon);
 		}

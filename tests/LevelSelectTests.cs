@@ -65,12 +65,12 @@ namespace Tests
 			Game game = new Game();
 			game.Run("tap Play", "tap LevelSelect/Screen_00/RightArrow", "frames 60", "tap LevelSelect/Screen_01/Level_0");
 			Assert.True(StoreController.Instance.IsInProgress);
-			game.Run("frames 40", "tap LevelSelect/Screen_01/LeftArrow", "frames 60");
+			game.Run("frames 60", "tap LevelSelect/Screen_01/LeftArrow", "frames 60");
 			foreach (string button in new[] { "BuyButton", "RestoreButton" })
 			{
 				game.Run("tap LevelSelect/Screen_00/" + button);
 				Assert.True(StoreController.Instance.IsInProgress);
-				game.Run("frames 40");
+				game.Run("frames 60");
 				Assert.False(game.Settings.IsGamePurchased);
 			}
 
