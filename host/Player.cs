@@ -180,6 +180,8 @@ namespace Host
 				GUIText gt = g.GetComponent<GUIText>();
 				if (gt != null && gt.enabled && !string.IsNullOrEmpty(gt.text)) sb.AppendLine("text " + PathOf(g.transform) + ": " + gt.text.Replace("\n", " "));
 			}
+			string[] clips = Engine.Objects().Where(g => g.active && g.animation != null).SelectMany(g => g.animation.Playing().Select(c => g.name + " " + c)).ToArray();
+			if (clips.Length > 0) sb.AppendLine("playing: " + string.Join(", ", clips));
 			AudioSource music = Scene.Settings.musicAudioSource;
 			sb.Append("music: " + (music.clip != null ? music.clip.name : "none") + (music.isPlaying ? " playing" : " stopped") + (music.mute ? ", muted" : ""));
 			return sb.ToString();
