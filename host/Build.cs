@@ -67,6 +67,13 @@ namespace Host
 
 		public static Material Mat(string name) { return new Material { name = name }; }
 
+		// The LevelCharacters inspector array: each level's character dress (a named blank material).
+		public static void Dress(LevelCharacters characters)
+		{
+			for (int level = 0; level < Constants.kMaxLevels; level++)
+				characters.LevelMaterials[level] = LevelTargets.IsValidTarget(level) ? Mat("Character_" + level) : null;
+		}
+
 		public static AudioClip Clip(string name, float length) { return new AudioClip(name, length); }
 
 		public static Animation Anim(GameObject go, params object[] clipsAndLengths)

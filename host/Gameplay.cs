@@ -36,7 +36,7 @@ namespace Host
 			g.PlayerOneBarrel = Prefab(() => Turret(false, projectiles));
 			g.PlayerTwoBarrel = Prefab(() => Turret(true, projectiles));
 			Targets(go.AddComponent<LevelTargets>());
-			go.AddComponent<LevelCharacters>();
+			Dress(go.AddComponent<LevelCharacters>());
 			Environment<Magic>(go, "Magic", 3);
 			Environment<Warehouse>(go, "Warehouse", 4);
 			Environment<Music>(go, "Music", 4);

@@ -127,7 +127,7 @@ namespace Host
 			l.Viewer = Viewer(go, 12 * kTabSpacing);
 			l.ButtonOnMaterial = Mat("ButtonOn");
 			l.ButtonOffMaterial = Mat("ButtonOff");
-			go.AddComponent<LevelCharacters>();
+			Dress(go.AddComponent<LevelCharacters>());
 			for (int i = 0; i <= 12; i++)
 			{
 				Transform tab = Quad("Screen_" + i.ToString("00"), go.transform, new Vector3((12 - i) * kTabSpacing, 0, 0), 16, 11, "LevelScreen").transform;
@@ -170,7 +170,7 @@ namespace Host
 			GameObject go = Obj("Families", null, new Vector3(0, 2200, 0));
 			FamilyController f = go.AddComponent<FamilyController>();
 			f.Viewer = Viewer(go, 12 * kTabSpacing);
-			go.AddComponent<LevelCharacters>();
+			Dress(go.AddComponent<LevelCharacters>());
 			f.Tabs = new Transform[13];
 			for (int i = 0; i <= 12; i++)
 			{

@@ -33,9 +33,11 @@ namespace Tests
 			Game game = Game.Bought(31, true);
 			game.Run("tap Play");
 			Assert.True(Shown(game, "LevelSelect/Screen_06/Level_30"));
+			Assert.Equal("Character_33", GameObject.Find("LevelSelect/Screen_06/Level_33/Character").renderer.material.name);
 			Assert.False(Shown(game, "LevelSelect/Screen_05/Level_20"));
 			game.Run("tap LevelSelect/Screen_06/Level_32");
 			Assert.Equal(32, game.Settings.PlayerLevel);
+			Assert.Equal("Character_32", GameObject.Find("Gameplay/Target/Cage/CagedObject").renderer.material.name);
 			Assert.NotNull(GameObject.Find("Gameplay/Target"));
 		}
 

@@ -18,10 +18,6 @@ namespace UnityEngine
 	}
 	public class Material : Object
 	{
-		public Color color = Color.white;
-		public Texture mainTexture;
-		public Material() { }
-		public Material(Material source) { name = source.name; color = source.color; mainTexture = source.mainTexture; }
 	}
 	public class Font : Object
 	{
@@ -32,7 +28,6 @@ namespace UnityEngine
 	public class Mesh : Object
 	{
 		public Vector2[] uv = new Vector2[0];
-		public Vector3[] vertices = new Vector3[0];
 	}
 	public class MeshFilter : Component
 	{
@@ -56,12 +51,10 @@ namespace UnityEngine
 			set { if (sharedMaterials.Length == 0) sharedMaterials = new Material[1]; sharedMaterials[0] = value; }
 		}
 		public Material material { get { return sharedMaterial; } set { sharedMaterial = value; } }
-		public Material[] materials { get { return sharedMaterials; } set { sharedMaterials = value; } }
 		public Bounds bounds { get { return new Bounds(transform.position, Abs(Vector3.Scale(transform.lossyScale, size))); } }
 		internal static Vector3 Abs(Vector3 v) { return new Vector3(Mathf.Abs(v.x), Mathf.Abs(v.y), Mathf.Abs(v.z)); }
 	}
 	public class MeshRenderer : Renderer { }
-	public class SkinnedMeshRenderer : Renderer { }
 
 	public class Collider : Component
 	{
@@ -77,35 +70,27 @@ namespace UnityEngine
 			hitInfo = new RaycastHit();
 			float d;
 			if (!enabled || !gameObject.active || !bounds.IntersectRay(ray, out d) || d > distance) return false;
-			hitInfo.distance = d; hitInfo.point = ray.GetPoint(d); hitInfo.collider = this;
+			hitInfo.distance = d; hitInfo.collider = this;
 			return true;
 		}
 	}
 	public class BoxCollider : Collider { }
 	public class SphereCollider : Collider { public float radius = 0.5f; }
-	public class CapsuleCollider : Collider { }
-	public class MeshCollider : Collider { }
 
 	public class Collision
 	{
 		public Collision(Collider other) { collider = other; }
 		public Collider collider;
 		public GameObject gameObject { get { return collider.gameObject; } }
-		public Transform transform { get { return collider.transform; } }
 		public Rigidbody rigidbody { get { return collider.attachedRigidbody; } }
-		public Vector3 relativeVelocity;
 	}
 
 	public enum ForceMode { Force, Acceleration, Impulse, VelocityChange }
 	public class Rigidbody : Component
 	{
 		public Vector3 velocity;
-		public Vector3 angularVelocity;
 		public float mass = 1f;
-		public float drag, angularDrag;
-		public bool useGravity = true;
 		public bool isKinematic;
-		public bool freezeRotation;
 		public void AddForce(Vector3 force) { AddForce(force, ForceMode.Force); }
 		public void AddForce(Vector3 force, ForceMode mode)
 		{
@@ -117,9 +102,6 @@ namespace UnityEngine
 				default: velocity += force; break;
 			}
 		}
-		public void AddTorque(Vector3 torque) { }
-		public void Sleep() { velocity = Vector3.zero; }
-		public void WakeUp() { }
 	}
 
 	public class Camera : Behaviour
@@ -129,9 +111,6 @@ namespace UnityEngine
 		public float farClipPlane = 1000f;
 		public bool orthographic;
 		public float orthographicSize = 5f;
-		public int cullingMask = -1;
-		public float depth;
-		public Color backgroundColor;
 		bool m_AspectSet;
 		float m_Aspect;
 
@@ -142,9 +121,6 @@ namespace UnityEngine
 			get { return m_AspectSet ? m_Aspect : (float)Screen.width / Screen.height; }
 			set { m_Aspect = value; m_AspectSet = true; }
 		}
-		public void ResetAspect() { m_AspectSet = false; }
-		public float pixelWidth { get { return Screen.width; } }
-		public float pixelHeight { get { return Screen.height; } }
 
 		public static Camera main
 		{
@@ -175,10 +151,6 @@ namespace UnityEngine
 			Vector3 v = new Vector3((s.x / Screen.width * 2f - 1f) * e.x, (s.y / Screen.height * 2f - 1f) * e.y, s.z);
 			return transform.position + transform.rotation * v;
 		}
-		public Vector3 ScreenToViewportPoint(Vector3 s) { return new Vector3(s.x / Screen.width, s.y / Screen.height, s.z); }
-		public Vector3 ViewportToScreenPoint(Vector3 v) { return new Vector3(v.x * Screen.width, v.y * Screen.height, v.z); }
-		public Vector3 WorldToViewportPoint(Vector3 p) { return ScreenToViewportPoint(WorldToScreenPoint(p)); }
-		public Vector3 ViewportToWorldPoint(Vector3 v) { return ScreenToWorldPoint(ViewportToScreenPoint(v)); }
 		public Ray ScreenPointToRay(Vector3 s)
 		{
 			if (orthographic)
@@ -190,7 +162,6 @@ namespace UnityEngine
 
 	public class GUILayer : Behaviour { }
 	public class AudioListener : Behaviour { }
-	public class Light : Behaviour { public float intensity = 1f; public Color color = Color.white; }
 
 	public class AnimationClip : Object
 	{
@@ -200,7 +171,6 @@ namespace UnityEngine
 		public AnimationClip(string name, float length) { this.name = name; this.length = length; }
 	}
 	public enum WrapMode { Default = 0, Once = 1, Clamp = 1, Loop = 2, PingPong = 4, ClampForever = 8 }
-	public enum PlayMode { StopSameLayer = 0, StopAll = 4 }
 
 	public class AnimationState
 	{
@@ -209,18 +179,14 @@ namespace UnityEngine
 		internal float m_StartTime;
 		public string name;
 		public float speed = 1f;
-		public float weight = 1f;
-		public bool enabled { get { return m_Playing; } set { m_Playing = value; } }
 		public WrapMode wrapMode;
 		public float length { get { return m_Clip.length; } }
-		public AnimationClip clip { get { return m_Clip; } }
 		public float time
 		{
 			get { return m_Playing ? (Time.time - m_StartTime) * speed : m_Time; }
 			set { m_Time = value; m_StartTime = Time.time - value / (speed == 0f ? 1f : speed); }
 		}
 		float m_Time;
-		public float normalizedTime { get { return length > 0f ? time / length : 0f; } set { time = value * length; } }
 		internal bool Playing
 		{
 			get
@@ -237,7 +203,6 @@ namespace UnityEngine
 	{
 		List<AnimationState> m_States = new List<AnimationState>();
 		public AnimationClip clip;
-		public bool playAutomatically = true;
 		public WrapMode wrapMode;
 
 		public void AddClip(AnimationClip clip, string newName)
@@ -248,12 +213,10 @@ namespace UnityEngine
 		}
 		public AnimationState this[string name] { get { return m_States.FirstOrDefault(s => s.name == name); } }
 		public AnimationClip GetClip(string name) { AnimationState s = this[name]; return s != null ? s.m_Clip : null; }
-		public int GetClipCount() { return m_States.Count; }
 		public bool isPlaying { get { return m_States.Any(s => s.Playing); } }
 		public bool IsPlaying(string name) { AnimationState s = this[name]; return s != null && s.Playing; }
 		public bool Play() { return clip != null && Play(m_States.First(s => s.m_Clip == clip).name); }
-		public bool Play(string name) { return Play(name, PlayMode.StopSameLayer); }
-		public bool Play(string name, PlayMode mode)
+		public bool Play(string name)
 		{
 			AnimationState s = this[name];
 			if (s == null) return false;
@@ -262,12 +225,9 @@ namespace UnityEngine
 			s.m_StartTime = Time.time;
 			return true;
 		}
-		public void CrossFade(string name) { Play(name); }
-		public void CrossFade(string name, float fadeLength) { Play(name); }
 		public void Stop() { foreach (AnimationState s in m_States) s.m_Playing = false; }
 		public void Stop(string name) { AnimationState s = this[name]; if (s != null) s.m_Playing = false; }
 		public void Sample() { }
-		public void Rewind() { foreach (AnimationState s in m_States) s.time = 0f; }
 		public IEnumerator<AnimationState> GetEnumerator() { return m_States.GetEnumerator(); }
 		System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
 		/// <summary>Names of the clips playing now (for the host's look).</summary>
@@ -276,7 +236,7 @@ namespace UnityEngine
 		internal override void CopyFrom(Component original, Func<object, object> map)
 		{
 			Animation a = (Animation)original;
-			m_Enabled = a.m_Enabled; clip = a.clip; playAutomatically = a.playAutomatically; wrapMode = a.wrapMode;
+			m_Enabled = a.m_Enabled; clip = a.clip; wrapMode = a.wrapMode;
 			m_States = a.m_States.Select(s => new AnimationState { name = s.name, m_Clip = s.m_Clip, wrapMode = s.wrapMode, speed = s.speed }).ToList();
 		}
 	}
@@ -293,9 +253,6 @@ namespace UnityEngine
 		public AudioClip clip;
 		public bool mute;
 		public bool loop;
-		public float volume = 1f;
-		public float pitch = 1f;
-		public bool playOnAwake;
 		float m_StartTime = float.NegativeInfinity;
 		/// <summary>Every clip this source started, newest last (what the host reports as heard).</summary>
 		public readonly List<string> Heard = new List<string>();
@@ -309,15 +266,12 @@ namespace UnityEngine
 			if (clip != null && !mute) Heard.Add(clip.name);
 		}
 		public void Stop() { m_StartTime = float.NegativeInfinity; }
-		public void Pause() { Stop(); }
 		public void PlayOneShot(AudioClip c) { if (c != null && !mute) Heard.Add(c.name); }
-		public void PlayOneShot(AudioClip c, float volumeScale) { PlayOneShot(c); }
 		public static void PlayClipAtPoint(AudioClip clip, Vector3 position) { }
-		public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume) { }
 		internal override void CopyFrom(Component original, Func<object, object> map)
 		{
 			AudioSource a = (AudioSource)original;
-			m_Enabled = a.m_Enabled; clip = a.clip; mute = a.mute; loop = a.loop; volume = a.volume; pitch = a.pitch; playOnAwake = a.playOnAwake;
+			m_Enabled = a.m_Enabled; clip = a.clip; mute = a.mute; loop = a.loop;
 		}
 	}
 
@@ -325,29 +279,17 @@ namespace UnityEngine
 	{
 		public bool isPlaying { get; private set; }
 		public void Play() { isPlaying = true; }
-		public void Stop() { isPlaying = false; }
-		public void Emit(int count) { }
 	}
 	public class ParticleEmitter : Component
 	{
-		public bool emit = true;
 		public void Simulate(float deltaTime) { }
-		public void Emit() { }
-		public void ClearParticles() { }
 	}
-	public class ParticleAnimator : Component { public bool autodestruct; }
-	public class ParticleRenderer : Renderer { }
 
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
-	public enum TextAlignment { Left, Center, Right }
 
 	public class TextMesh : Component
 	{
 		public string text = string.Empty;
 		public Font font;
-		public float characterSize = 1f;
-		public TextAnchor anchor;
-		public TextAlignment alignment;
 	}
 
 	public class GUIElement : Behaviour
@@ -361,13 +303,10 @@ namespace UnityEngine
 		public Font font;
 		public Material material;
 		public Vector2 pixelOffset;
-		public TextAnchor anchor;
-		public int fontSize;
 	}
 	public class GUITexture : GUIElement
 	{
 		public Texture texture;
-		public Color color = Color.white;
 		// Pixels from the bottom-left of the screen, offset from the object's viewport position.
 		public Rect pixelInset;
 		public override bool HitTest(Vector3 screenPosition, Camera camera)

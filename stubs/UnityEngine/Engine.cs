@@ -12,7 +12,6 @@ namespace UnityEngine
 	{
 		static List<GameObject> s_Objects = new List<GameObject>();
 		static List<KeyValuePair<float, Object>> s_DestroyQueue = new List<KeyValuePair<float, Object>>();
-		static List<KeyValuePair<float, Action>> s_Later = new List<KeyValuePair<float, Action>>();
 		static Dictionary<string, MethodInfo> s_Methods = new Dictionary<string, MethodInfo>();
 		static bool s_Loading;
 
@@ -27,7 +26,7 @@ namespace UnityEngine
 		public static void Reset()
 		{
 			foreach (GameObject go in s_Objects.ToList()) { go.m_Destroyed = true; foreach (Component c in go.m_Components) c.m_Destroyed = true; }
-			s_Objects.Clear(); s_DestroyQueue.Clear(); s_Later.Clear(); Errors.Clear();
+			s_Objects.Clear(); s_DestroyQueue.Clear(); Errors.Clear();
 			HasQuit = false; BuildingAssets = false; s_Loading = false;
 			Time.Reset(); Input.Reset(); GUI.Reset(); Resources.Reset(); Application.Reset();
 		}
@@ -71,12 +70,6 @@ namespace UnityEngine
 				if (value && !c.m_Woken) Wake(c);
 				else if (c.m_Woken && c is MonoBehaviour && ((Behaviour)c).m_Enabled) Send(c, value ? "OnEnable" : "OnDisable");
 			}
-		}
-
-		internal static Type FindType(string name)
-		{
-			return AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => { try { return a.GetTypes(); } catch { return new Type[0]; } })
-				.First(t => t.Name == name && typeof(Component).IsAssignableFrom(t));
 		}
 
 		// Calls a message by name on the script class or its base classes, private ones too.
@@ -129,7 +122,6 @@ namespace UnityEngine
 			foreach (Rigidbody r in AllComponents().OfType<Rigidbody>().ToList())
 				if (r.m_GameObject.m_Active && !r.isKinematic) r.transform.position += r.velocity * Time.fixedDeltaTime;
 			foreach (MonoBehaviour b in LiveBehaviours()) if (b.m_Started && Live(b)) Send(b, "Update");
-			foreach (KeyValuePair<float, Action> l in s_Later.Where(l => l.Key <= Time.time).ToList()) { s_Later.Remove(l); l.Value(); }
 			foreach (MonoBehaviour b in LiveBehaviours()) if (b.m_Started && Live(b)) Send(b, "LateUpdate");
 			GUI.BeginFrame();
 			foreach (MonoBehaviour b in LiveBehaviours()) if (b.m_Started && Live(b)) Send(b, "OnGUI");
@@ -148,7 +140,6 @@ namespace UnityEngine
 			}
 		}
 
-		internal static void Later(float time, Action a) { s_Later.Add(new KeyValuePair<float, Action>(time, a)); }
 		internal static void QueueDestroy(Object o, float time) { s_DestroyQueue.Add(new KeyValuePair<float, Object>(time, o)); }
 
 		internal static void DestroyNow(Object o)

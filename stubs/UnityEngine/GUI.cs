@@ -10,27 +10,20 @@ namespace UnityEngine
 	public class GUIStyleState
 	{
 		public Texture2D background;
-		public Color textColor = Color.black;
 	}
 
 	public class GUIStyle : ICopyable
 	{
 		public GUIStyleState normal = new GUIStyleState();
 		public GUIStyleState hover = new GUIStyleState();
-		public GUIStyleState active = new GUIStyleState();
 		public Font font;
 		public ImagePosition imagePosition;
-		public TextAnchor alignment;
-		public bool wordWrap;
-		public int fontSize;
-		public string name = string.Empty;
 		public GUIStyle() { }
 		public GUIStyle(GUIStyle other)
 		{
-			normal = new GUIStyleState { background = other.normal.background, textColor = other.normal.textColor };
-			hover = new GUIStyleState { background = other.hover.background, textColor = other.hover.textColor };
-			active = new GUIStyleState { background = other.active.background, textColor = other.active.textColor };
-			font = other.font; imagePosition = other.imagePosition; alignment = other.alignment; wordWrap = other.wordWrap; fontSize = other.fontSize; name = other.name;
+			normal = new GUIStyleState { background = other.normal.background };
+			hover = new GUIStyleState { background = other.hover.background };
+			font = other.font; imagePosition = other.imagePosition;
 		}
 		object ICopyable.Copy() { return new GUIStyle(this); }
 		public static GUIStyle none { get { return new GUIStyle(); } }
@@ -45,18 +38,14 @@ namespace UnityEngine
 	public class GUIContent
 	{
 		public string text = string.Empty;
-		public Texture image;
 		public GUIContent() { }
 		public GUIContent(string text) { this.text = text; }
-		public GUIContent(Texture image) { this.image = image; }
 	}
 
 	public class GUISkin : Object
 	{
 		public Font font;
 		public GUIStyle button = new GUIStyle();
-		public GUIStyle label = new GUIStyle();
-		public GUIStyle box = new GUIStyle();
 	}
 
 	public static class GUI
@@ -74,9 +63,6 @@ namespace UnityEngine
 		static Vector2? s_Click;
 		public static List<Drawn> LastFrame = new List<Drawn>();
 		public static GUISkin skin;
-		public static int depth;
-		public static Color color = Color.white;
-		public static bool enabled = true;
 
 		internal static void BeginFrame()
 		{
@@ -93,23 +79,16 @@ namespace UnityEngine
 		internal static void Reset() { s_Drawing = new List<Drawn>(); LastFrame = new List<Drawn>(); s_Click = null; skin = null; }
 
 		public static bool Button(Rect position, string text) { return Button(position, text, skin != null ? skin.button : null); }
-		public static bool Button(Rect position, Texture image) { return Button(position, image != null ? image.name : string.Empty, skin != null ? skin.button : null); }
-		public static bool Button(Rect position, GUIContent content) { return Button(position, content.text, skin != null ? skin.button : null); }
-		public static bool Button(Rect position, GUIContent content, GUIStyle style) { return Button(position, content.text, style); }
 		public static bool Button(Rect position, string text, GUIStyle style)
 		{
 			Texture2D bg = style != null ? style.normal.background : null;
 			s_Drawing.Add(new Drawn { rect = position, text = text, background = bg != null ? bg.name : string.Empty });
-			if (s_Click.HasValue && enabled && position.Contains(s_Click.Value))
+			if (s_Click.HasValue && position.Contains(s_Click.Value))
 			{
 				s_Click = null;
 				return true;
 			}
 			return false;
 		}
-		public static void Label(Rect position, string text) { }
-		public static void Label(Rect position, string text, GUIStyle style) { }
-		public static void DrawTexture(Rect position, Texture image) { }
-		public static void Box(Rect position, string text) { }
 	}
 }

@@ -15,7 +15,6 @@ namespace UnityEngine
 		string m_Name = string.Empty;
 
 		public virtual string name { get { return m_Name; } set { m_Name = value; } }
-		public int GetInstanceID() { return m_Id; }
 		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 
 		static bool IsNull(Object o) { return ReferenceEquals(o, null) || o.m_Destroyed; }
@@ -35,7 +34,6 @@ namespace UnityEngine
 		public static void Destroy(Object obj, float t) { if (!IsNull(obj)) Engine.QueueDestroy(obj, Time.time + t); }
 		public static void DestroyImmediate(Object obj) { if (!IsNull(obj)) Engine.DestroyNow(obj); }
 		public static void DestroyObject(Object obj) { Destroy(obj, 0f); }
-		public static void DestroyObject(Object obj, float t) { Destroy(obj, t); }
 		public static void DontDestroyOnLoad(Object target) { }
 		public static Object FindObjectOfType(Type type) { return FindObjectsOfType(type).FirstOrDefault(); }
 		public static Object[] FindObjectsOfType(Type type) { return Engine.AllComponents().Where(c => type.IsInstanceOfType(c) && c.m_GameObject.m_Active).ToArray(); }
@@ -52,13 +50,10 @@ namespace UnityEngine
 		public bool CompareTag(string t) { return m_GameObject.CompareTag(t); }
 		public T GetComponent<T>() where T : Component { return m_GameObject.GetComponent<T>(); }
 		public Component GetComponent(Type t) { return m_GameObject.GetComponent(t); }
-		public Component GetComponent(string t) { return m_GameObject.GetComponent(t); }
 		public T[] GetComponents<T>() where T : Component { return m_GameObject.GetComponents<T>(); }
 		public T GetComponentInChildren<T>() where T : Component { return m_GameObject.GetComponentInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>() where T : Component { return m_GameObject.GetComponentsInChildren<T>(); }
 		public T[] GetComponentsInChildren<T>(bool includeInactive) where T : Component { return m_GameObject.GetComponentsInChildren<T>(includeInactive); }
-		public void SendMessage(string m) { m_GameObject.SendMessage(m); }
-		public void SendMessage(string m, object v) { m_GameObject.SendMessage(m, v); }
 		public Animation animation { get { return GetComponent<Animation>(); } }
 		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
 		public Rigidbody rigidbody { get { return GetComponent<Rigidbody>(); } }
@@ -113,11 +108,6 @@ namespace UnityEngine
 	public class MonoBehaviour : Behaviour
 	{
 		internal bool m_Started;
-		public bool useGUILayout = true;
-		public void Invoke(string method, float time) { Engine.Later(Time.time + time, () => Engine.Send(this, method)); }
-		public void CancelInvoke() { }
-		public void StartCoroutine(string name) { Engine.Send(this, name); }
-		public static void print(object message) { Debug.Log(message); }
 	}
 
 	public sealed class GameObject : Object
@@ -136,10 +126,6 @@ namespace UnityEngine
 			AddInternal(typeof(Transform));
 			Engine.Register(this);
 		}
-		public GameObject(string name, params Type[] components) : this(name)
-		{
-			foreach (Type t in components) AddComponent(t);
-		}
 
 		public Transform transform { get { return (Transform)m_Components[0]; } }
 		public string tag { get { return m_Tag; } set { m_Tag = value; } }
@@ -149,8 +135,6 @@ namespace UnityEngine
 			get { return m_Active; }
 			set { Engine.SetActive(this, value); }
 		}
-		public bool activeSelf { get { return m_Active; } }
-		public bool isStatic;
 		// Children before their parent, so the parent's OnEnable/OnDisable has the last word on
 		// what its children show.
 		public void SetActiveRecursively(bool state)
@@ -173,11 +157,9 @@ namespace UnityEngine
 			return c;
 		}
 		public T AddComponent<T>() where T : Component { return (T)AddComponent(typeof(T)); }
-		public Component AddComponent(string className) { return AddComponent(Engine.FindType(className)); }
 
 		public T GetComponent<T>() where T : Component { return (T)GetComponent(typeof(T)); }
 		public Component GetComponent(Type t) { return m_Components.FirstOrDefault(c => t.IsInstanceOfType(c) && !c.m_Destroyed); }
-		public Component GetComponent(string t) { return m_Components.FirstOrDefault(c => c.GetType().Name == t && !c.m_Destroyed); }
 		public T[] GetComponents<T>() where T : Component { return m_Components.OfType<T>().Where(c => !c.m_Destroyed).ToArray(); }
 		public T GetComponentInChildren<T>() where T : Component
 		{
@@ -188,8 +170,6 @@ namespace UnityEngine
 		{
 			return transform.SelfAndDescendants().Where(t => includeInactive || t.gameObject.m_Active).SelectMany(t => t.gameObject.GetComponents<T>()).ToArray();
 		}
-		public void SendMessage(string m) { foreach (Component c in m_Components.ToList()) Engine.Send(c, m); }
-		public void SendMessage(string m, object v) { foreach (Component c in m_Components.ToList()) Engine.Send(c, m, v); }
 
 		public Animation animation { get { return GetComponent<Animation>(); } }
 		public AudioSource audio { get { return GetComponent<AudioSource>(); } }
@@ -220,7 +200,6 @@ namespace UnityEngine
 			}
 			return null;
 		}
-		public static GameObject FindWithTag(string tag) { return FindGameObjectWithTag(tag); }
 		public static GameObject FindGameObjectWithTag(string tag) { return FindGameObjectsWithTag(tag).FirstOrDefault(); }
 		public static GameObject[] FindGameObjectsWithTag(string tag)
 		{

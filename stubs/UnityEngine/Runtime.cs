@@ -14,13 +14,9 @@ namespace UnityEngine
 		public static float fixedDeltaTime = 0.02f;
 		public static float deltaTime { get { return fixedDeltaTime; } }
 		public static float smoothDeltaTime { get { return fixedDeltaTime; } }
-		public static float fixedTime { get { return time; } }
-		public static float realtimeSinceStartup { get { return time; } }
-		public static float timeSinceLevelLoad { get { return time; } }
-		public static float timeScale = 1f;
 		public static int frameCount { get; private set; }
 		internal static void Advance() { time += fixedDeltaTime; frameCount++; }
-		internal static void Reset() { time = 0f; frameCount = 0; fixedDeltaTime = 0.02f; timeScale = 1f; }
+		internal static void Reset() { time = 0f; frameCount = 0; fixedDeltaTime = 0.02f; }
 	}
 
 	public enum TouchPhase { Began, Moved, Stationary, Ended, Canceled }
@@ -47,17 +43,14 @@ namespace UnityEngine
 	{
 		static List<Touch> s_Touches = new List<Touch>();
 		static HashSet<KeyCode> s_KeysDown = new HashSet<KeyCode>();
-		static HashSet<KeyCode> s_KeysHeld = new HashSet<KeyCode>();
 		static Dictionary<string, float> s_Axes = new Dictionary<string, float>();
 		static HashSet<string> s_ButtonsDown = new HashSet<string>();
 
 		public static Touch[] touches { get { return s_Touches.ToArray(); } }
 		public static int touchCount { get { return s_Touches.Count; } }
 		public static Touch GetTouch(int i) { return s_Touches[i]; }
-		public static bool multiTouchEnabled = true;
 		public static Vector3 acceleration { get; private set; }
 		public static int accelerationEventCount { get; private set; }
-		public static bool anyKeyDown { get { return s_KeysDown.Count > 0; } }
 
 		// The mouse follows the first touch, as Unity derives it on a phone.
 		public static Vector3 mousePosition { get; private set; }
@@ -72,12 +65,8 @@ namespace UnityEngine
 				return (name == "Mouse X" ? s_Touches[0].deltaPosition.x : s_Touches[0].deltaPosition.y) * 0.1f;
 			return s_Axes.TryGetValue(name, out v) ? v : 0f;
 		}
-		public static float GetAxisRaw(string name) { return GetAxis(name); }
 		public static bool GetButtonDown(string name) { return s_ButtonsDown.Contains(name); }
-		public static bool GetButton(string name) { return s_ButtonsDown.Contains(name); }
 		public static bool GetKeyDown(KeyCode k) { return s_KeysDown.Contains(k); }
-		public static bool GetKey(KeyCode k) { return s_KeysHeld.Contains(k); }
-		public static bool GetKeyUp(KeyCode k) { return false; }
 
 		// --- injected by the host, for the next frame ---
 		public static void SetTouches(params Touch[] t)
@@ -85,13 +74,11 @@ namespace UnityEngine
 			s_Touches = t.ToList();
 			if (t.Length > 0) mousePosition = t[0].position;
 		}
-		public static void PressKey(KeyCode k) { s_KeysDown.Add(k); s_KeysHeld.Add(k); }
-		public static void PressButton(string name) { s_ButtonsDown.Add(name); }
-		public static void SetAxis(string name, float v) { s_Axes[name] = v; }
+		public static void PressKey(KeyCode k) { s_KeysDown.Add(k); }
 		public static void SetAcceleration(Vector3 a) { acceleration = a; accelerationEventCount = 1; }
 		internal static void EndFrame()
 		{
-			s_KeysDown.Clear(); s_KeysHeld.Clear(); s_ButtonsDown.Clear();
+			s_KeysDown.Clear(); s_ButtonsDown.Clear();
 			s_Touches.RemoveAll(t => t.phase == TouchPhase.Ended || t.phase == TouchPhase.Canceled);
 			for (int i = 0; i < s_Touches.Count; i++)
 			{
@@ -120,7 +107,6 @@ namespace UnityEngine
 		public static bool fullScreen;
 		public static ScreenOrientation orientation = ScreenOrientation.LandscapeLeft;
 		public static int sleepTimeout = SleepTimeout.SystemSetting;
-		public static bool autorotateToPortrait, autorotateToLandscapeLeft, autorotateToLandscapeRight;
 	}
 
 	public enum RuntimePlatform { OSXEditor = 0, OSXPlayer = 1, WindowsPlayer = 2, WindowsEditor = 7, IPhonePlayer = 8, Android = 11 }
@@ -131,8 +117,6 @@ namespace UnityEngine
 		public static RuntimePlatform platform { get { return RuntimePlatform.IPhonePlayer; } }
 		public static bool isEditor { get { return false; } }
 		public static bool isWebPlayer { get { return false; } }
-		public static bool isPlaying { get { return true; } }
-		public static int targetFrameRate = 30;
 		/// <summary>Every address opened, newest last.</summary>
 		public static readonly List<string> OpenedURLs = new List<string>();
 		public static void OpenURL(string url)
@@ -141,7 +125,6 @@ namespace UnityEngine
 			Console.WriteLine("open url: " + url);
 		}
 		public static void Quit() { s_QuitRequested = true; }
-		public static void LoadLevel(int index) { }
 		internal static void Reset() { s_QuitRequested = false; OpenedURLs.Clear(); }
 	}
 
@@ -176,7 +159,6 @@ namespace UnityEngine
 			if (s_Path != null) File.WriteAllLines(s_Path, Values.Select(kv => kv.Key + "=" + kv.Value).ToArray());
 		}
 		public static void SetInt(string key, int value) { Set(key, "i" + value.ToString(CultureInfo.InvariantCulture)); }
-		public static void SetFloat(string key, float value) { Set(key, "f" + value.ToString("R", CultureInfo.InvariantCulture)); }
 		public static void SetString(string key, string value) { Set(key, "s" + value); }
 		public static int GetInt(string key) { return GetInt(key, 0); }
 		public static int GetInt(string key, int defaultValue)
@@ -184,21 +166,12 @@ namespace UnityEngine
 			string v; int r;
 			return Values.TryGetValue(key, out v) && v.StartsWith("i") && int.TryParse(v.Substring(1), NumberStyles.Integer, CultureInfo.InvariantCulture, out r) ? r : defaultValue;
 		}
-		public static float GetFloat(string key) { return GetFloat(key, 0f); }
-		public static float GetFloat(string key, float defaultValue)
-		{
-			string v; float r;
-			return Values.TryGetValue(key, out v) && v.StartsWith("f") && float.TryParse(v.Substring(1), NumberStyles.Float, CultureInfo.InvariantCulture, out r) ? r : defaultValue;
-		}
 		public static string GetString(string key) { return GetString(key, string.Empty); }
 		public static string GetString(string key, string defaultValue)
 		{
 			string v;
 			return Values.TryGetValue(key, out v) && v.StartsWith("s") ? v.Substring(1) : defaultValue;
 		}
-		public static bool HasKey(string key) { return Values.ContainsKey(key); }
-		public static void DeleteKey(string key) { Values.Remove(key); Save(); }
-		public static void DeleteAll() { Values.Clear(); Save(); }
 	}
 
 	/// <summary>Prefabs the host registers under a name, as the Resources folder would hold them.</summary>
@@ -214,7 +187,6 @@ namespace UnityEngine
 
 	public static class Physics
 	{
-		public static Vector3 gravity = new Vector3(0, -9.81f, 0);
 		static HashSet<long> s_Ignored = new HashSet<long>();
 		public static void IgnoreLayerCollision(int a, int b) { IgnoreLayerCollision(a, b, true); }
 		public static void IgnoreLayerCollision(int a, int b, bool ignore)
@@ -222,15 +194,11 @@ namespace UnityEngine
 			long k = Math.Min(a, b) * 64L + Math.Max(a, b);
 			if (ignore) s_Ignored.Add(k); else s_Ignored.Remove(k);
 		}
-		public static bool GetIgnoreLayerCollision(int a, int b) { return s_Ignored.Contains(Math.Min(a, b) * 64L + Math.Max(a, b)); }
 	}
 
 	public struct LayerMask
 	{
 		static List<string> s_Names = new List<string> { "Default", "TransparentFX", "Ignore Raycast", "", "Water", "", "", "" };
-		public int value;
-		public static implicit operator int(LayerMask m) { return m.value; }
-		public static implicit operator LayerMask(int v) { return new LayerMask { value = v }; }
 		// Numbers user layers in the order they are first asked for, after Unity's built-in ones.
 		public static int NameToLayer(string name)
 		{
@@ -239,19 +207,12 @@ namespace UnityEngine
 			s_Names.Add(name);
 			return s_Names.Count - 1;
 		}
-		public static string LayerToName(int layer) { return layer >= 0 && layer < s_Names.Count ? s_Names[layer] : string.Empty; }
 	}
 
 	public static class Debug
 	{
-		public static bool isDebugBuild { get { return false; } }
 		public static void Log(object message) { }
-		public static void LogWarning(object message) { }
 		public static void LogError(object message) { Console.Error.WriteLine(message); }
 		public static void LogException(Exception e) { Console.Error.WriteLine(e); }
-		public static void DrawLine(Vector3 a, Vector3 b) { }
-		public static void DrawLine(Vector3 a, Vector3 b, Color c) { }
-		public static void DrawRay(Vector3 a, Vector3 d) { }
-		public static void DrawRay(Vector3 a, Vector3 d, Color c) { }
 	}
 }
