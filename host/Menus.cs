@@ -44,7 +44,7 @@ namespace Host
 			o.HowToPlayButtonStyle = Style("HowToPlay");
 			o.BackButtonRect = new Rect(10, 265, 60, 45);
 			o.BackButtonStyle = Style("Back");
-			o.LogoButtonRect = new Rect(400, 265, 70, 45);
+			o.LogoButtonRect = new Rect(860, 570, 70, 45);
 			o.GameModeButtonRectForAndroid = new Rect(150, 140, 180, 36);
 			o.StoryButtonRectForAndroid = new Rect(150, 185, 180, 36);
 			o.CreditsButtonRectForAndroid = new Rect(150, 230, 180, 36);
@@ -52,7 +52,7 @@ namespace Host
 			Quad("GameCenter", go.transform, new Vector3(-3, -2, 10), 2, 1);
 			Quad("GameMode", go.transform, new Vector3(3, -2, 10), 2, 1);
 			// the options' logo button rect is used unscaled, so the logo sits under it in screen pixels
-			Quad("Logo", go.transform, c.ScreenToWorldPoint(new Vector3(435, UnityEngine.Screen.height - 287, 10)) - go.transform.position, 1.2f, 0.8f);
+			Quad("Logo", go.transform, c.ScreenToWorldPoint(new Vector3(895, UnityEngine.Screen.height - 592, 10)) - go.transform.position, 1.2f, 0.8f);
 			return go;
 		}
 

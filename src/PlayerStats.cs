@@ -295,8 +295,10 @@ public class PlayerStats : MonoBehaviour
 			GameModePracticePlay = (1 == PlayerPrefs.GetInt("GameModePracticePlay"));
 
 			PlayerLevelPracticeMode = PlayerPrefs.GetInt("PlayerLevelPracticeMode");
+			NextUnlockedPlayerLevelPracticeMode = PlayerLevelPracticeMode;
 			MaxLevelPlayedPracticeMode = PlayerPrefs.GetInt("MaxLevelPlayedPracticeMode");
 			PlayerLivesPracticeMode = PlayerPrefs.GetInt("PlayerLivesPracticeMode");
+			PlayerLivesLastRecordedPracticeMode = PlayerLivesPracticeMode;
 			PlayerLivesLastRecorded = PlayerLivesPracticeMode;
 			
 			GetLevelPrefsByName("LevelPlayedStatusPracticeMode", ref LevelPlayedStatusPracticeMode, 0);
@@ -306,6 +308,7 @@ public class PlayerStats : MonoBehaviour
 
 
 			PlayerLevelChallengeMode = PlayerPrefs.GetInt("PlayerLevelChallengeMode");
+			NextUnlockedPlayerLevelChallengeMode = PlayerLevelChallengeMode;
 			MaxLevelPlayedChallengeMode = PlayerPrefs.GetInt("MaxLevelPlayedChallengeMode");
 			PlayerLivesChallengeMode = PlayerPrefs.GetInt("PlayerLivesChallengeMode");
 			PlayerLivesLastRecordedChallengeMode = PlayerLivesChallengeMode;

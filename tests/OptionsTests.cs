@@ -72,6 +72,17 @@ namespace Tests
 			Assert.True(game.Settings.GameModePracticePlay);
 			Assert.Equal(2, game.Settings.getLevelPlayedStatus(10));
 			Assert.Equal(1, game.Settings.getLevelPlayedStatus(11));
+
+			// a restart keeps both modes' saved levels: the mode entered opens on its own
+			game = game.Restart();
+			game.Settings.PlayerLivesLastRecorded = 5;
+			game.Run("tap Options", "tap Challenge Mode", "tap Yes", "tap Play");
+			Assert.NotNull(game.Player.Where("LevelSelect/Screen_03/Level_10"));
+			Assert.Equal(2, game.Settings.getLevelPlayedStatus(11));
+			game = game.Restart().Restart();
+			string prefs = System.IO.File.ReadAllText(game.Prefs);
+			Assert.Contains("PlayerLevelPracticeMode=i10", prefs);
+			Assert.Contains("PlayerLivesPracticeMode=i5", prefs);
 		}
 
 		[Fact]
