@@ -209,9 +209,10 @@ public class BouncingAngel : MonoBehaviour
                 if (audio.isPlaying == false)
                 {
                     // Destroy takes effect at the end of the frame, so the line below still runs.
-                    // Stage is 6 by then, so OnDestroy doesn't touch the controls.
+                    // Stage is 7 by then, so OnDestroy doesn't touch the controls.
                     Settings.localAngelCount++;
                     Settings.IncrementPlayerLives(2);
+                    Stage++;
 
                     // Remove the angel from the scene
                     Destroy(gameObject);
