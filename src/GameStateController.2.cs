@@ -110,9 +110,9 @@ public class GameStateController : MonoBehaviour {
 			}
 		}
 		else {
-			// Without a purge the covered screen stays on the stack and only Story and HowToPlay
-			// are destroyed, since they are shown once and then left; returning to them would load
-			// a fresh copy.
+			// Without a purge the covered screen stays on the stack, except Story and HowToPlay,
+			// which are destroyed and removed since they are shown once and then left; returning
+			// to them would load a fresh copy.
 			if(GameObjectStack.Count > 0) {
 				GameObject Temp = GameObjectStack.Peek();
 				Temp.SetActiveRecursively(false);
@@ -121,10 +121,14 @@ public class GameStateController : MonoBehaviour {
 					Controller.OnGameStateLostFocus();
 				}
 				if(Temp == StoryGO) {
+					GameObjectStack.Pop();
+					GameStateStack.Pop();
 					GameObject.Destroy(StoryGO);
 					StoryGO = null;
 				}
 				else if(Temp == HowToPlayGO) {
+				    GameObjectStack.Pop();
+				    GameStateStack.Pop();
 				    GameObject.Destroy(HowToPlayGO);
 				    HowToPlayGO = null;
 				}
