@@ -397,7 +397,7 @@ public class LevelSelectController : BaseGameStateController
     }
 
     /// <summary>
-    /// Inverse of GetPlayerLevelForTabIndex. Levels from 70 up live on tab 0. Above 20, five level
+    /// Inverse of GetPlayerLevelForTabIndex. Levels from 70 up live on tab 0. From 25 up, five level
     /// slots are skipped, matching the tab index shift below.
     /// </summary>
     private int GetValidTabIndexForPlayerLevel(int playerLevel)
@@ -408,7 +408,7 @@ public class LevelSelectController : BaseGameStateController
         }
         else
         {
-            if (playerLevel > 20)
+            if (playerLevel >= 25)
             {
                 playerLevel -= 5;
             }
