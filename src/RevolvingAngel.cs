@@ -109,7 +109,8 @@ public class RevolvingAngel : MonoBehaviour
                 CurrentPosition.z = Mathf.Abs(CurrentPosition.z);
 
                 // Check which quadrant we are in
-                int Quadrant = (int)(Angle / 90.0f);
+                float QuadrantAngle = (Angle < 0) ? (Angle + 360.0f) : Angle;
+                int Quadrant = (int)(QuadrantAngle / 90.0f);
                 switch (Quadrant)
                 {
                     case 1: // Second quadrant
