@@ -257,6 +257,7 @@ public class RevolvingAngel : MonoBehaviour
                     // Destroy is deferred to the end of the frame, so the line below still runs.
                     Settings.localAngelCount++;
                     Settings.IncrementPlayerLives(2);
+                    Stage++;
 
                     // Remove the angel from the scene
                     Destroy(gameObject);
