@@ -21,7 +21,7 @@ class RSA
 
         object obj = ansConstructor.Invoke(new object[] { decoded });
 
-        object entry1 = itemProperty.GetValue(obj, new object[] { (int)1 });
+        object entry1 = itemProperty.GetValue(obj, new object[] { 1 });
         byte[] valueBytes = (byte[])valueProperty.GetValue(entry1, null);
         // The second element of the outer SEQUENCE is the DER BIT STRING. Its first content byte
         // is the unused-bits count, so dropping it leaves the inner SEQUENCE that holds the
@@ -31,8 +31,8 @@ class RSA
 
         obj = ansConstructor.Invoke(new object[] { bytes2 });
 
-        object entry2m = itemProperty.GetValue(obj, new object[] { (int)0 });
-        object entry2e = itemProperty.GetValue(obj, new object[] { (int)1 });
+        object entry2m = itemProperty.GetValue(obj, new object[] { 0 });
+        object entry2e = itemProperty.GetValue(obj, new object[] { 1 });
 
         // These are the raw DER INTEGER contents, so the modulus can start with a 0x00 sign byte.
         modulus = (byte[])valueProperty.GetValue(entry2m, null);
