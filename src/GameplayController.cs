@@ -631,7 +631,7 @@ public class GameplayController : BaseGameStateController
 		{
 // check to see if we have won every remaining free level, if so, prompt for purchase
 			int startPracticeLevel = Settings.PlayerLevel;
-			int endPracticeLevel = 75;
+			int endPracticeLevel = Constants.kMaxLevels;
 			bool foundLoserLevel = true;
 			
 			// Scans from the current level up to level 74 for one not yet won (status 2). If every
