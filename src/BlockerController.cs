@@ -16,8 +16,7 @@ public class BlockerController : MonoBehaviour
 
     void Start()
     {
-    	GameObject GameObject = GameObject.Find("Game");
-    	Settings = GameObject.GetComponent<PlayerStats>();
+    	Settings = GameObject.Find("Game").GetComponent<PlayerStats>();
 
     	// Start in the middle
     	Vector3 Middle = (Min + Max) * 0.5f;

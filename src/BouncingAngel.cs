@@ -33,8 +33,7 @@ public class BouncingAngel : MonoBehaviour
 
     void Start()
     {
-        GameObject GameObject = GameObject.Find("Game");
-        Settings = GameObject.GetComponent<PlayerStats>();
+        Settings = GameObject.Find("Game").GetComponent<PlayerStats>();
     }
 
     /// <summary>

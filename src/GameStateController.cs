@@ -416,10 +416,9 @@ public class GameStateController : MonoBehaviour {
 			//When navigating back to LevelSelect, give its controllers focus again
 			if(NextGO == LevelSelectGO) {
 				BaseGameStateController[] Controllers2 = NextGO.GetComponents<BaseGameStateController>();
-				GameStateArgs nullObj = null;
 				
 				foreach (BaseGameStateController Controller in Controllers2) {
-					Controller.OnGameStateGotFocus(nullObj);
+					Controller.OnGameStateGotFocus(null);
 				}
 			}
 		}

@@ -34,8 +34,7 @@ public class RevolvingAngel : MonoBehaviour
 
     void Start()
     {
-        GameObject GameObject = GameObject.Find("Game");
-        Settings = GameObject.GetComponent<PlayerStats>();
+        Settings = GameObject.Find("Game").GetComponent<PlayerStats>();
     }
 
     /// <summary>
