@@ -574,7 +574,7 @@ public class PlayerStats : MonoBehaviour
 			PlayerLives = PlayerLivesPracticeMode;
 			NextUnlockedPlayerLevel = NextUnlockedPlayerLevelPracticeMode;
 			MaxLevelPlayed = MaxLevelPlayedPracticeMode;
-			PlayerLivesLastRecordedPracticeMode = 0;
+			PlayerLivesLastRecorded = PlayerLivesLastRecordedPracticeMode;
 			
 			for( int i = 0; i < MaxLevelPlayedPracticeMode; i++ ) 
 			{

@@ -67,9 +67,11 @@ namespace Tests
 			Assert.False(game.Settings.GameModePracticePlay);
 			Assert.Equal(1, game.Settings.getLevelPlayedStatus(10));
 			game.Settings.setLevelPlayedStatus(11, 2);
+			game.Settings.PlayerLivesLastRecorded = 7;
 
 			game.Run("tap Options", "tap Practice Mode", "tap Yes");
 			Assert.True(game.Settings.GameModePracticePlay);
+			Assert.Equal(0, game.Settings.PlayerLivesLastRecorded);
 			Assert.Equal(2, game.Settings.getLevelPlayedStatus(10));
 			Assert.Equal(1, game.Settings.getLevelPlayedStatus(11));
 
